@@ -2,8 +2,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Filter;
 using DevExpress.XtraEditors;
 
-using DevExpress.ExpressApp.Utils;
-using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.ExpressApp.Win.Editors {
     public class XafFilterCustomDialog2 : FilterCustomDialog2 {
