@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Filter;
 using DevExpress.XtraEditors;
 
-
 namespace DevExpress.ExpressApp.Win.Editors {
     public class XafFilterCustomDialog2 : FilterCustomDialog2 {
         public XafFilterCustomDialog2(GridColumn gridColumn, GridColumnCollection columns) : base(gridColumn, columns) {
